@@ -1,3 +1,4 @@
+using ff14bot.Enums;
 using System;
 using System.IO;
 using System.Reflection;
@@ -55,14 +56,12 @@ namespace PandaLibrary.Tests
         [Fact]
         public void EveryTextIsThereForEveryLanguage()
         {
-            var languages = LoadTranslator("Eng").GetField("Language").FieldType;
-
-            foreach (var language in Enum.GetNames(languages))
+            foreach (var language in Enum.GetNames(typeof(Language)))
             {
                 var translator = LoadTranslator(language);
                 foreach (var property in translator.GetProperties(BindingFlags.Public | BindingFlags.Static))
                 {
-                    Assert.False(string.IsNullOrEmpty(Text(translator, property.Name)), $"{property.Name} in {language}");
+                    Assert.False(string.IsNullOrEmpty((string)property.GetValue(null)), $"{property.Name} in {language}");
                 }
             }
         }
