@@ -1,4 +1,3 @@
-using ff14bot;
 using ff14bot.Enums;
 using ff14bot.Managers;
 using System.Collections.Generic;
