@@ -949,9 +949,9 @@ namespace PandaLibrary.Helpers
 
         public static string Achievements => AchievementsText[Language];
 
-        #region Fates
+        #region Farm classes
         /// <summary>
-        /// Despite the region name, this block holds the class labels and tooltips for FATE,
+        /// This block holds the class labels and tooltips for FATE,
         /// Poetics and Grand Company farming, plus the barracks tooltip. Each *Tooltip property is
         /// the hover text for the label that shares its stem.
         /// </summary>
